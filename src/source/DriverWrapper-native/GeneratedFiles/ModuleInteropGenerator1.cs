@@ -150,7 +150,7 @@ internal unsafe partial class Module1
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool tk(DriverWrapper.DriverNativeWrapper* p0, Print3d.Drivers.UploadContext* p1);
-    [DllImport("", EntryPoint="", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    [DllImport("Print3d.Drivers.dll", EntryPoint="GetLastStatus", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern Print3d.Drivers.Status.Value tl();
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern std.o* tm(DriverWrapper.UploadContext* p0);
@@ -203,15 +203,15 @@ internal unsafe partial class Module1
     internal static extern void uh(DriverWrapper.DriverNativeWrapper* p0);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern std.o* ui(UnicodeException* p0);
-    [DllImport("", EntryPoint="", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    [DllImport("VCRUNTIME140.dll", EntryPoint="__CxxUnregisterExceptionObject", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern void __CxxUnregisterExceptionObject(void* p0, Int32 p1);
-    [DllImport("", EntryPoint="", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    [DllImport("VCRUNTIME140.dll", EntryPoint="__CxxQueryExceptionSize", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern Int32 __CxxQueryExceptionSize();
-    [DllImport("", EntryPoint="", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    [DllImport("VCRUNTIME140.dll", EntryPoint="__CxxDetectRethrow", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern Int32 __CxxDetectRethrow(void* p0);
-    [DllImport("", EntryPoint="", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    [DllImport("VCRUNTIME140.dll", EntryPoint="__CxxRegisterExceptionObject", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern Int32 __CxxRegisterExceptionObject(void* p0, void* p1);
-    [DllImport("", EntryPoint="", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    [DllImport("VCRUNTIME140.dll", EntryPoint="__CxxExceptionFilter", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern Int32 __CxxExceptionFilter(void* p0, void* p1, Int32 p2, void* p3);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern DriverWrapper.DriverNativeWrapper* uj(DriverWrapper.DriverNativeWrapper* p0, Print3d.Drivers.DriverContext* p1);
@@ -229,7 +229,7 @@ internal unsafe partial class Module1
     internal static extern void* @new(UInt32 p0);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern void uo(std.exception* p0);
-    [DllImport("", EntryPoint="", CallingConvention = CallingConvention.StdCall, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    [DllImport("VCRUNTIME140.dll", EntryPoint="_CxxThrowException", CallingConvention = CallingConvention.StdCall, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern void up(void* p0, UInt32 p1);
@@ -243,9 +243,9 @@ internal unsafe partial class Module1
     internal static extern void us(std.bv* p0);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern std.bv* ut(std.bv* p0, DriverWrapper.DriverCallbackClrContextImpl* p1);
-    [DllImport("", EntryPoint="", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    [DllImport("Print3d.Drivers.dll", EntryPoint="GetLastStatusMessage", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern Char* uu();
-    [DllImport("", EntryPoint="", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    [DllImport("Print3d.Drivers.dll", EntryPoint="SetLastStatus", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern void uv(Print3d.Drivers.Status.Value p0);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern std.o* AsciiToUnicode(std.o* p0, SByte* p1);
@@ -253,7 +253,7 @@ internal unsafe partial class Module1
     internal static extern void* uw(UInt32 p0);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern Char* ux(std.o* p0);
-    [DllImport("", EntryPoint="", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    [DllImport("Print3d.Drivers.dll", EntryPoint="SetLastStatusMessage", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern void uv(Print3d.Drivers.Status.Value p0, Char* p1);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern std.runtime_error* uy(std.runtime_error* p0, SByte* p1);
@@ -368,23 +368,23 @@ internal unsafe partial class Module1
     internal static extern void ws(std.bl* p0);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern std.bl* wt(std.bl* p0, std.bl* p1);
-    [DllImport("", EntryPoint="", CallingConvention = CallingConvention.StdCall, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    [DllImport("KERNEL32.dll", EntryPoint="WideCharToMultiByte", CallingConvention = CallingConvention.StdCall, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern Int32 WideCharToMultiByte(UInt32 p0, UInt32 p1, Char* p2, Int32 p3, SByte* p4, Int32 p5, SByte* p6, Int32* p7);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern void up(void* p0);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern void* _getFiberPtrId();
-    [DllImport("", EntryPoint="", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    [DllImport("ucrtbase.dll", EntryPoint="_cexit", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern void _cexit();
-    [DllImport("", EntryPoint="", CallingConvention = CallingConvention.StdCall, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    [DllImport("KERNEL32.dll", EntryPoint="Sleep", CallingConvention = CallingConvention.StdCall, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern void Sleep(UInt32 p0);
-    [DllImport("", EntryPoint="", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    [DllImport("ucrtbase.dll", EntryPoint="abort", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern void abort();
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern void __security_init_cookie();
-    [DllImport("", EntryPoint="", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    [DllImport("VCRUNTIME140.dll", EntryPoint="__FrameUnwindFilter", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern Int32 __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
-    [DllImport("", EntryPoint="", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    [DllImport("ucrtbase.dll", EntryPoint="terminate", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern void terminate();
     internal static void kv(std.p* t) {
         if (*((byte*)t + 24) != 0) {
