@@ -17,4 +17,22 @@ public unsafe class MarshalTests
             Assert.Equal("Bed", Module1.Marshal(narrow));
         }
     }
+
+    [Fact]
+    public void CountedStringTakesExactlyItsLength()
+    {
+        fixed (Char* buffer = "PrintJob")
+        {
+            Assert.Equal("Print", Module1.Marshal(buffer, 5u));
+        }
+    }
+
+    [Fact]
+    public void ByteArrayCopiesExactlyItsSize()
+    {
+        Byte* buffer = stackalloc Byte[] { 1, 2, 3, 4 };
+        Assert.Equal(new Byte[] { 1, 2, 3 }, Module1.MarshalAsByteArray(buffer, 3u));
+        Assert.Empty(Module1.MarshalAsByteArray(buffer, 0u));
+        Assert.Throws<OverflowException>(() => Module1.MarshalAsByteArray(null, 0x80000000u));
+    }
 }
