@@ -119,8 +119,5 @@ namespace Print3d.Drivers
     internal struct RequestContext { }
     internal struct UploadContext { }
     internal struct HandleEventContext { internal struct EventType { internal enum Value { } } }
-    internal struct Status
-    {
-        internal enum Value { InvalidOperationError = 1, OperationCanceledError, AlreadyProcessedError, AccessDeniedError, TimeoutError }
-    }
+    internal struct Status { internal enum Value { InvalidOperationError = 1, OperationCanceledError, AlreadyProcessedError, AccessDeniedError, TimeoutError } }
 }
