@@ -1,0 +1,40 @@
+using System;
+using Xunit;
+
+public unsafe class ModuleLoadTests
+{
+    [Fact]
+    public void MessageSlotIsAllocatedSetReadAndFreed()
+    {
+        Int32 slot;
+        LanguageSupport* support = Module1.qt((LanguageSupport*)&slot);
+        Module1.qx((cr*)support, "The C++ module failed to load.\n");
+        Assert.Equal("The C++ module failed to load.\n", Module1.qw((cr*)support));
+        Module1.qu(support);
+        Assert.Equal(0, slot);
+    }
+
+    [Fact]
+    public void FailedStartUpThrowsModuleLoadExceptionWithTheFailureInside()
+    {
+        Int32 slot;
+        LanguageSupport* support = Module1.qt((LanguageSupport*)&slot);
+        ModuleLoadException failure = Assert.ThrowsAny<ModuleLoadException>(() => Module1.qv(support));
+        Assert.NotNull(failure.InnerException);
+        Assert.IsNotType<ModuleLoadException>(failure.InnerException);
+        Module1.qu(support);
+
+        Exception inner = new InvalidOperationException();
+        ModuleLoadException thrown = Assert.Throws<ModuleLoadException>(() => Module1.pp("Load failed.", inner));
+        Assert.Equal("Load failed.", thrown.Message);
+        Assert.Same(inner, thrown.InnerException);
+    }
+
+    [Fact]
+    public void MethodTokenResolvesToThatMethodsFunctionPointer()
+    {
+        System.Reflection.MethodInfo method = typeof(Module1).GetMethod("rg", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+        delegate*<void*> pointer = Module1.rm((delegate*<void*>)method.MetadataToken);
+        Assert.Equal(method.MethodHandle.GetFunctionPointer(), (IntPtr)pointer);
+    }
+}
