@@ -31,6 +31,12 @@ public unsafe class ModuleLoadTests
     }
 
     [Fact]
+    public void ManagedCodeIsSafeOutsideDllMain()
+    {
+        Assert.True(Module1.__scrt_is_safe_for_managed_code());
+    }
+
+    [Fact]
     public void MethodTokenResolvesToThatMethodsFunctionPointer()
     {
         System.Reflection.MethodInfo method = typeof(Module1).GetMethod("rg", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);

@@ -22,7 +22,7 @@ internal unsafe partial class Module1
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static bool jw;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static UInt32 __scrt_native_dllmain_reason;
+    internal static UInt32 __scrt_native_dllmain_reason = UInt32.MaxValue;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static __scrt_native_startup_state __scrt_current_native_startup_state;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
