@@ -24,13 +24,13 @@ public unsafe class LastStatusTests
     {
         if (message == null)
         {
-            Module1.uv((Status.Value)status);
+            Module1.SetLastStatus((Status.Value)status);
         }
         else
         {
             fixed (Char* text = message)
             {
-                Module1.uv((Status.Value)status, text);
+                Module1.SetLastStatusMessage((Status.Value)status, text);
             }
         }
         Exception thrown = Assert.Throws(expected, () => Module1.ThrowLastStatus());
@@ -43,7 +43,7 @@ public unsafe class LastStatusTests
     [Fact]
     public void ThrowLastStatusIfThrowsOnlyWhenAsked()
     {
-        Module1.uv(Status.Value.TimeoutError);
+        Module1.SetLastStatus(Status.Value.TimeoutError);
         Module1.ThrowLastStatusIf(false);
         Assert.Throws<TimeoutException>(() => Module1.ThrowLastStatusIf(true));
     }

@@ -151,7 +151,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool tk(DriverWrapper.DriverNativeWrapper* p0, Print3d.Drivers.UploadContext* p1);
     [DllImport("Print3d.Drivers.dll", EntryPoint="GetLastStatus", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern Print3d.Drivers.Status.Value tl();
+    internal static extern Print3d.Drivers.Status.Value GetLastStatus();
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern std.o* tm(DriverWrapper.UploadContext* p0);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
@@ -165,8 +165,8 @@ internal unsafe partial class Module1
     internal static extern void tq(DriverWrapper.UploadContext* p0);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern DriverWrapper.UploadContext* tr(DriverWrapper.UploadContext* p0, Int32 p1, std.o* p2);
-    internal static Int32 ts(UInt32 p0) {
-        return checked((Int32)p0);
+    internal static Int32 ToInt32(UInt32 size) {
+        return checked((Int32)size);
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern std.y* tt(DriverWrapper.GetProcessorsContext* p0);
@@ -245,9 +245,9 @@ internal unsafe partial class Module1
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern std.bv* ut(std.bv* p0, DriverWrapper.DriverCallbackClrContextImpl* p1);
     [DllImport("Print3d.Drivers.dll", EntryPoint="GetLastStatusMessage", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern Char* uu();
+    internal static extern Char* GetLastStatusMessage();
     [DllImport("Print3d.Drivers.dll", EntryPoint="SetLastStatus", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern void uv(Print3d.Drivers.Status.Value p0);
+    internal static extern void SetLastStatus(Print3d.Drivers.Status.Value p0);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern std.o* AsciiToUnicode(std.o* p0, SByte* p1);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
@@ -255,7 +255,7 @@ internal unsafe partial class Module1
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern Char* ux(std.o* p0);
     [DllImport("Print3d.Drivers.dll", EntryPoint="SetLastStatusMessage", CallingConvention = CallingConvention.Cdecl, SetLastError=true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern void uv(Print3d.Drivers.Status.Value p0, Char* p1);
+    internal static extern void SetLastStatusMessage(Print3d.Drivers.Status.Value p0, Char* p1);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern std.runtime_error* uy(std.runtime_error* p0, SByte* p1);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
@@ -536,8 +536,8 @@ internal unsafe partial class Module1
         return t;
     }
     internal static void ThrowLastStatus() {
-        Print3d.Drivers.Status.Value lastStatus = tl();
-        Char* wstrLastStatusMessage = uu();
+        Print3d.Drivers.Status.Value lastStatus = GetLastStatus();
+        Char* wstrLastStatusMessage = GetLastStatusMessage();
         switch (lastStatus) {
             case (Print3d.Drivers.Status.Value.InvalidOperationError) :
                 if ((wstrLastStatusMessage != null) && (*wstrLastStatusMessage != '\0')) {
@@ -601,9 +601,9 @@ internal unsafe partial class Module1
         return result;
     }
     internal static Byte[] MarshalAsByteArray(void* ip_buffer, UInt32 i_size) {
-        Byte[] bytes = new Byte[ts(i_size)];
+        Byte[] bytes = new Byte[ToInt32(i_size)];
         if (i_size > 0) {
-            System.Runtime.InteropServices.Marshal.Copy(new System.IntPtr(ip_buffer), bytes, 0, ts(i_size));
+            System.Runtime.InteropServices.Marshal.Copy(new System.IntPtr(ip_buffer), bytes, 0, ToInt32(i_size));
         }
         return bytes;
     }
@@ -617,7 +617,7 @@ internal unsafe partial class Module1
         return new System.String(ip_string);
     }
     internal static System.String Marshal(Char* ip_string, UInt32 i_length) {
-        return new System.String(ip_string, 0, ts(i_length));
+        return new System.String(ip_string, 0, ToInt32(i_length));
     }
     internal static void nf(std.s* t, std.ag* _Right) {
         if (*((byte*)t + 12) != 0) {
