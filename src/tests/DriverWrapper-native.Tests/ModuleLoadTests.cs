@@ -7,10 +7,10 @@ public unsafe class ModuleLoadTests
     public void MessageSlotIsAllocatedSetReadAndFreed()
     {
         Int32 slot;
-        LanguageSupport* support = Module1.qt((LanguageSupport*)&slot);
+        LanguageSupport* support = Module1.ConstructLanguageSupport((LanguageSupport*)&slot);
         Module1.qx((cr*)support, "The C++ module failed to load.\n");
         Assert.Equal("The C++ module failed to load.\n", Module1.qw((cr*)support));
-        Module1.qu(support);
+        Module1.DestroyLanguageSupport(support);
         Assert.Equal(0, slot);
     }
 
@@ -18,14 +18,14 @@ public unsafe class ModuleLoadTests
     public void FailedStartUpThrowsModuleLoadExceptionWithTheFailureInside()
     {
         Int32 slot;
-        LanguageSupport* support = Module1.qt((LanguageSupport*)&slot);
-        ModuleLoadException failure = Assert.ThrowsAny<ModuleLoadException>(() => Module1.qv(support));
+        LanguageSupport* support = Module1.ConstructLanguageSupport((LanguageSupport*)&slot);
+        ModuleLoadException failure = Assert.ThrowsAny<ModuleLoadException>(() => Module1.Initialize(support));
         Assert.NotNull(failure.InnerException);
         Assert.IsNotType<ModuleLoadException>(failure.InnerException);
-        Module1.qu(support);
+        Module1.DestroyLanguageSupport(support);
 
         Exception inner = new InvalidOperationException();
-        ModuleLoadException thrown = Assert.Throws<ModuleLoadException>(() => Module1.pp("Load failed.", inner));
+        ModuleLoadException thrown = Assert.Throws<ModuleLoadException>(() => Module1.ThrowModuleLoadException("Load failed.", inner));
         Assert.Equal("Load failed.", thrown.Message);
         Assert.Same(inner, thrown.InnerException);
     }

@@ -807,22 +807,22 @@ internal unsafe partial class Module1
     internal static void pn(msclr.interop.details.cq* t) {
         up((void*)(*(int*)t));
     }
-    internal static void po(System.Exception innerException, System.Exception nestedException)
+    internal static void ThrowNestedModuleLoadException(System.Exception innerException, System.Exception nestedException)
         {
         throw new ModuleLoadExceptionHandlerException(
             "A nested exception occurred after the primary exception that caused " +
             "the C++ module to fail to load.\n", innerException, nestedException
         );
     }
-    internal static void pp(System.String errorMessage)
+    internal static void ThrowModuleLoadException(System.String errorMessage)
     {
         throw new ModuleLoadException(errorMessage);
     }
-    internal static void pp(System.String errorMessage, System.Exception innerException)
+    internal static void ThrowModuleLoadException(System.String errorMessage, System.Exception innerException)
     {
         throw new ModuleLoadException(errorMessage, innerException);
     }
-    internal static void pq(System.EventHandler handler)
+    internal static void RegisterModuleUninitializer(System.EventHandler handler)
     {
         ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
@@ -884,18 +884,18 @@ internal unsafe partial class Module1
         jv = Progress.NO;
     }
     [System.Security.SecuritySafeCritical()]
-    internal static void qi(LanguageSupport* t)
+    internal static void InitializeDefaultAppDomain(LanguageSupport* t)
     {
         qx((cr*)t, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         pz();
     }
     [System.Security.SecurityCritical()]
-    internal static void qo()
+    internal static void UninitializeAppDomain()
     {
         _app_exit_callback();
     }
     [System.Security.SecurityCritical()]
-    internal static Int32 qp(void* cookie)
+    internal static Int32 UninitializeProcess(void* cookie)
     {
         _exit_callback();
         jy = false;
@@ -910,12 +910,12 @@ internal unsafe partial class Module1
     }
     [System.Runtime.ConstrainedExecution.ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [System.Runtime.ConstrainedExecution.PrePrepareMethod()] [System.Security.SecurityCritical()]
-    internal static void qr(System.Object A_0, System.EventArgs A_1)
+    internal static void DomainUnload(System.Object sender, System.EventArgs args)
     {
         if (ka != 0 && System.Threading.Interlocked.Exchange(ref ju, 1) == 0)
         {
             bool shouldReleaseReference = System.Threading.Interlocked.Decrement(ref jz) == 0;
-            qo();
+            UninitializeAppDomain();
             if (shouldReleaseReference)
             {
                 qq();
@@ -923,12 +923,12 @@ internal unsafe partial class Module1
         }
     }
     [System.Runtime.ConstrainedExecution.ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)] [System.Security.SecurityCritical()] [System.Diagnostics.DebuggerStepThrough()]
-    internal static void qs(LanguageSupport* t,  System.Exception innerException)
+    internal static void Cleanup(LanguageSupport* t,  System.Exception innerException)
     {
         try
         {
             bool shouldReleaseReference = System.Threading.Interlocked.Decrement(ref jz) == 0;
-            qo();
+            UninitializeAppDomain();
             if (shouldReleaseReference)
             {
                 qq();
@@ -936,26 +936,26 @@ internal unsafe partial class Module1
         }
         catch (System.Exception e)
         {
-            po(innerException, e);
+            ThrowNestedModuleLoadException(innerException, e);
         }
         catch
         {
-            po(innerException, null);
+            ThrowNestedModuleLoadException(innerException, null);
         }
     }
     [System.Security.SecurityCritical()]
-    internal static LanguageSupport* qt(LanguageSupport* thisPtr)
+    internal static LanguageSupport* ConstructLanguageSupport(LanguageSupport* thisPtr)
     {
         qz((cr*)thisPtr);
         return thisPtr;
     }
     [System.Security.SecurityCritical()]
-    internal static void qu(LanguageSupport* t)
+    internal static void DestroyLanguageSupport(LanguageSupport* t)
     {
         qy((cr*)t);
     }
     [System.Runtime.ConstrainedExecution.ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)] [System.Security.SecurityCritical()] [System.Diagnostics.DebuggerStepThrough()]
-    internal static void qv(LanguageSupport* t)
+    internal static void Initialize(LanguageSupport* t)
     {
         bool incremented = false;
         System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
@@ -977,17 +977,17 @@ internal unsafe partial class Module1
         {
             if (incremented)
             {
-                qs(t, e);
+                Cleanup(t, e);
             }
-            pp(qw((cr*)t), e);
+            ThrowModuleLoadException(qw((cr*)t), e);
         }
         catch
         {
             if (incremented)
             {
-                qs(t, null);
+                Cleanup(t, null);
             }
-            pp(qw((cr*)t), null);
+            ThrowModuleLoadException(qw((cr*)t), null);
         }
     }
     [System.Security.SecuritySafeCritical()]
