@@ -5,11 +5,11 @@ public class ExitLockTests
     [Fact]
     public void LockLivesUntilItsLastReferenceIsReleased()
     {
-        Assert.True(Module1.rj());
-        Assert.True(Module1.rj());
-        Module1.rk();
-        Assert.True(Module1.rg());
-        Module1.rk();
-        Assert.False(Module1.rg());
+        Assert.True(Module1.AcquireExitLock());
+        Assert.True(Module1.AcquireExitLock());
+        Module1.ReleaseExitLock();
+        Assert.True(Module1.IsExitLockInitialized());
+        Module1.ReleaseExitLock();
+        Assert.False(Module1.IsExitLockInitialized());
     }
 }

@@ -39,7 +39,7 @@ public unsafe class ModuleLoadTests
     [Fact]
     public void MethodTokenResolvesToThatMethodsFunctionPointer()
     {
-        System.Reflection.MethodInfo method = typeof(Module1).GetMethod("rg", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+        System.Reflection.MethodInfo method = typeof(Module1).GetMethod("IsExitLockInitialized", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
         delegate*<void*> pointer = Module1.rm((delegate*<void*>)method.MetadataToken);
         Assert.Equal(method.MethodHandle.GetFunctionPointer(), (IntPtr)pointer);
     }

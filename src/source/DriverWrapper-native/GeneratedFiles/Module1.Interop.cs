@@ -25,9 +25,9 @@ internal unsafe partial class Module1
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static delegate*<void>* __onexitend_app_domain;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static void* kr;
+    internal static void* __exit_lock_handle;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static Int32 ks;
+    internal static Int32 __exit_lock_ref_count;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static UInt32 __exit_list_size_app_domain;
     [System.Runtime.CompilerServices.FixedAddressValueType]
@@ -1017,64 +1017,62 @@ internal unsafe partial class Module1
         return t;
     }
     [System.Security.SecurityCritical()] [System.Diagnostics.DebuggerStepThrough()]
-    internal static System.ValueType rb()
+    internal static System.ValueType GetExitLockHandle()
     {
-        if (kr != null)
+        if (__exit_lock_handle != null)
         {
-            IntPtr ptr2 = new IntPtr(kr);
-            return (System.ValueType)GCHandle.FromIntPtr(ptr2);
+            return GCHandle.FromIntPtr(new IntPtr(__exit_lock_handle));
         }
         return null;
     }
     [System.Security.SecurityCritical()] [System.Diagnostics.DebuggerStepThrough()]
-    internal static void rc(System.Object value)
+    internal static void ConstructExitLock(System.Object value)
     {
-        kr = null;
-        rd(value);
+        __exit_lock_handle = null;
+        SetExitLockObject(value);
     }
     [System.Security.SecurityCritical()] [System.Diagnostics.DebuggerStepThrough()]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool rg()
+    internal static bool IsExitLockInitialized()
     {
-        return re() != null;
+        return GetExitLockObject() != null;
     }
     [System.Security.SecurityCritical()] [System.Diagnostics.DebuggerStepThrough()]
-    internal static void rh()
+    internal static void AddExitLockReference()
     {
-        if (!rg())
+        if (!IsExitLockInitialized())
         {
-            rc(new System.Object());
-            ks = 0;
+            ConstructExitLock(new System.Object());
+            __exit_lock_ref_count = 0;
         }
-        ks++;
+        __exit_lock_ref_count++;
     }
     [System.Security.SecurityCritical()] [System.Diagnostics.DebuggerStepThrough()]
-    internal static void ri()
+    internal static void RemoveExitLockReference()
     {
-        ks--;
-        if (ks == 0)
+        __exit_lock_ref_count--;
+        if (__exit_lock_ref_count == 0)
         {
-            rf();
+            DestroyExitLock();
         }
     }
     [System.Security.SecurityCritical()] [System.Diagnostics.DebuggerStepThrough()]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool rj()
+    internal static bool AcquireExitLock()
     {
-        rh();
-        return rg();
+        AddExitLockReference();
+        return IsExitLockInitialized();
     }
     [System.Security.SecurityCritical()] [System.Diagnostics.DebuggerStepThrough()]
-    internal static void rk()
+    internal static void ReleaseExitLock()
     {
-        ri();
+        RemoveExitLockReference();
     }
     [System.Security.SecurityCritical()] [System.Diagnostics.DebuggerStepThrough()]
     internal static Int32 _initatexit_m()
     {
-        bool criticalSection = true;
         Int32 result = 0;
-        if (rj() == criticalSection)
+        if (AcquireExitLock())
         {
             IntPtr val = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
             kp = (delegate*<void>*)EncodePointer(val.ToPointer());
@@ -1087,8 +1085,7 @@ internal unsafe partial class Module1
     [System.Security.SecurityCritical()] [System.Diagnostics.DebuggerStepThrough()]
     internal static Int32 _initatexit_app_domain()
     {
-        bool criticalSection = true;
-        if (rj() == criticalSection)
+        if (AcquireExitLock())
         {
             IntPtr val = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
             __onexitbegin_app_domain = (delegate*<void>*)EncodePointer(val.ToPointer());

@@ -48,21 +48,21 @@ internal unsafe partial class Module1
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig|System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern void pf(DriverWrapper.PrintContextOnDemand* p0);
     [System.Security.SecurityCritical()] [System.Diagnostics.DebuggerStepThrough()]
-    internal static void rd(System.Object value)
+    internal static void SetExitLockObject(System.Object value)
     {
-        System.ValueType handle = rb();
+        System.ValueType handle = GetExitLockHandle();
         if (handle == null)
         {
-            kr = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+            __exit_lock_handle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
             return;
         }
         GCHandle gCHandle = (GCHandle)handle;
         gCHandle.Target = value;
     }
     [System.Security.SecurityCritical()] [System.Diagnostics.DebuggerStepThrough()]
-    internal static System.Object re()
+    internal static System.Object GetExitLockObject()
     {
-        System.ValueType handle = rb();
+        System.ValueType handle = GetExitLockHandle();
         if (handle != null)
         {
             return ((GCHandle)handle).Target;
@@ -70,13 +70,13 @@ internal unsafe partial class Module1
         return null;
     }
     [System.Security.SecurityCritical()] [System.Diagnostics.DebuggerStepThrough()]
-    internal static void rf()
+    internal static void DestroyExitLock()
     {
-        System.ValueType handle = rb();
+        System.ValueType handle = GetExitLockHandle();
         if (handle != null)
         {
             ((GCHandle)handle).Free();
-            kr = null;
+            __exit_lock_handle = null;
         }
     }
 };
