@@ -40,7 +40,7 @@ public unsafe class ModuleLoadTests
     public void MethodTokenResolvesToThatMethodsFunctionPointer()
     {
         System.Reflection.MethodInfo method = typeof(Module1).GetMethod("IsExitLockInitialized", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
-        delegate*<void*> pointer = Module1.rm((delegate*<void*>)method.MetadataToken);
+        delegate*<void*> pointer = Module1.ResolveMethodToken((delegate*<void*>)method.MetadataToken);
         Assert.Equal(method.MethodHandle.GetFunctionPointer(), (IntPtr)pointer);
     }
 }

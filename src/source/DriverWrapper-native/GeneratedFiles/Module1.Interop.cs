@@ -914,7 +914,7 @@ internal unsafe partial class Module1
     {
         if (ka != 0 && System.Threading.Interlocked.Exchange(ref ju, 1) == 0)
         {
-            bool shouldReleaseReference = System.Threading.Interlocked.Decrement(ref jz) == 0;
+            bool shouldReleaseReference = System.Threading.Interlocked.Decrement(ref __all_domains_ref_count) == 0;
             UninitializeAppDomain();
             if (shouldReleaseReference)
             {
@@ -927,7 +927,7 @@ internal unsafe partial class Module1
     {
         try
         {
-            bool shouldReleaseReference = System.Threading.Interlocked.Decrement(ref jz) == 0;
+            bool shouldReleaseReference = System.Threading.Interlocked.Decrement(ref __all_domains_ref_count) == 0;
             UninitializeAppDomain();
             if (shouldReleaseReference)
             {
@@ -968,7 +968,7 @@ internal unsafe partial class Module1
             }
             finally
             {
-                System.Threading.Interlocked.Increment(ref jz);
+                System.Threading.Interlocked.Increment(ref __all_domains_ref_count);
                 incremented = true;
             }
             qn(t);
@@ -1075,9 +1075,9 @@ internal unsafe partial class Module1
         if (AcquireExitLock())
         {
             IntPtr val = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
-            kp = (delegate*<void>*)EncodePointer(val.ToPointer());
-            kt = kp;
-            kq = 32u;
+            __onexitbegin_m = (delegate*<void>*)EncodePointer(val.ToPointer());
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size_m = 32u;
             result = 1;
         }
         return result;
@@ -1095,14 +1095,14 @@ internal unsafe partial class Module1
         return 1;
     }
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static System.ModuleHandle rl()
+    internal static System.ModuleHandle GetThisModuleHandle()
     {
         return typeof(ThisModule).Module.ModuleHandle;
     }
     [System.Security.SecurityCritical()] [System.Diagnostics.DebuggerStepThrough()]
-    internal static delegate*<void*> rm(delegate*<void*> methodToken)
+    internal static delegate*<void*> ResolveMethodToken(delegate*<void*> methodToken)
     {
-        System.ModuleHandle moduleHandle = rl();
+        System.ModuleHandle moduleHandle = GetThisModuleHandle();
         System.RuntimeMethodHandle methodHandle = moduleHandle.ResolveMethodHandle((Int32)(void*)methodToken);
         IntPtr val = methodHandle.GetFunctionPointer();
         return (delegate*<void*>)val.ToPointer();

@@ -6,13 +6,13 @@ using System.Runtime.InteropServices;
 internal unsafe partial class Module1
 {
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static Int32 jz;
+    internal static Int32 __all_domains_ref_count;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static delegate*<void>* kp;
+    internal static delegate*<void>* __onexitbegin_m;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static delegate*<void>* kt;
+    internal static delegate*<void>* __onexitend_m;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static UInt32 kq;
+    internal static UInt32 __exit_list_size_m;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static bool jy;
     [System.Runtime.CompilerServices.FixedAddressValueType]
