@@ -436,7 +436,7 @@ internal unsafe partial class Module1
     }
     [System.Security.SecuritySafeCritical(), System.Diagnostics.DebuggerStepThrough()]
     internal static msclr.bq* mb(msclr.bq* t) {
-        System.IntPtr ptr = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null)));
+        System.IntPtr ptr = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null));
         *(System.Int32*)t = (System.Int32)ptr.ToPointer();
         return t;
     }
@@ -458,7 +458,7 @@ internal unsafe partial class Module1
     }
     [System.Security.SecuritySafeCritical(), System.Diagnostics.DebuggerStepThrough()]
     internal static msclr.br* mf(msclr.br* t) {
-        System.IntPtr ptr = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null)));
+        System.IntPtr ptr = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null));
         *(System.Int32*)t = (System.Int32)ptr.ToPointer();
         return t;
     }
@@ -480,7 +480,7 @@ internal unsafe partial class Module1
     }
     [System.Security.SecuritySafeCritical(), System.Diagnostics.DebuggerStepThrough()]
     internal static msclr.bs* mj(msclr.bs* t) {
-        System.IntPtr ptr = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null)));
+        System.IntPtr ptr = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null));
         *(System.Int32*)t = (System.Int32)ptr.ToPointer();
         return t;
     }
@@ -502,7 +502,7 @@ internal unsafe partial class Module1
     }
     [System.Security.SecuritySafeCritical(), System.Diagnostics.DebuggerStepThrough()]
     internal static msclr.bt* mn(msclr.bt* t) {
-        System.IntPtr ptr = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null)));
+        System.IntPtr ptr = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null));
         *(System.Int32*)t = (System.Int32)ptr.ToPointer();
         return t;
     }
@@ -524,7 +524,7 @@ internal unsafe partial class Module1
     }
     [System.Security.SecuritySafeCritical(), System.Diagnostics.DebuggerStepThrough()]
     internal static msclr.bu* mr(msclr.bu* t) {
-        System.IntPtr ptr = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null)));
+        System.IntPtr ptr = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null));
         *(System.Int32*)t = (System.Int32)ptr.ToPointer();
         return t;
     }
@@ -592,13 +592,12 @@ internal unsafe partial class Module1
     }
     [System.Security.SecuritySafeCritical(), System.Diagnostics.DebuggerStepThrough()]
     internal static msclr.bx* nd(msclr.bx* t) {
-        System.IntPtr ptr = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null)));
+        System.IntPtr ptr = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null));
         *(System.Int32*)t = (System.Int32)ptr.ToPointer();
         return t;
     }
     internal static System.Guid ToGuid(_GUID* i_guid) {
-        System.Guid result = new System.Guid((UInt32)(*(System.Int32*)i_guid), *(UInt16*)((Byte*)i_guid + 4), *(UInt16*)((Byte*)i_guid + 6), ((Byte*)i_guid)[8], ((Byte*)i_guid)[9], ((Byte*)i_guid)[10], ((Byte*)i_guid)[11], ((Byte*)i_guid)[12], ((Byte*)i_guid)[13], ((Byte*)i_guid)[14], ((Byte*)i_guid)[15]);
-        return result;
+        return new System.Guid((UInt32)(*(System.Int32*)i_guid), *(UInt16*)((Byte*)i_guid + 4), *(UInt16*)((Byte*)i_guid + 6), ((Byte*)i_guid)[8], ((Byte*)i_guid)[9], ((Byte*)i_guid)[10], ((Byte*)i_guid)[11], ((Byte*)i_guid)[12], ((Byte*)i_guid)[13], ((Byte*)i_guid)[14], ((Byte*)i_guid)[15]);
     }
     internal static Byte[] MarshalAsByteArray(void* ip_buffer, UInt32 i_size) {
         Byte[] bytes = new Byte[ToInt32(i_size)];
@@ -663,7 +662,7 @@ internal unsafe partial class Module1
     }
     [System.Security.SecuritySafeCritical(), System.Diagnostics.DebuggerStepThrough()]
     internal static msclr.ca* nu(msclr.ca* t) {
-        System.IntPtr ptr = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null)));
+        System.IntPtr ptr = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null));
         *(System.Int32*)t = (System.Int32)ptr.ToPointer();
         return t;
     }
@@ -685,7 +684,7 @@ internal unsafe partial class Module1
     }
     [System.Security.SecuritySafeCritical(), System.Diagnostics.DebuggerStepThrough()]
     internal static msclr.cb* ny(msclr.cb* t) {
-        System.IntPtr ptr = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null)));
+        System.IntPtr ptr = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null));
         *(System.Int32*)t = (System.Int32)ptr.ToPointer();
         return t;
     }
@@ -707,7 +706,7 @@ internal unsafe partial class Module1
     }
     [System.Security.SecuritySafeCritical(), System.Diagnostics.DebuggerStepThrough()]
     internal static msclr.cc* oc(msclr.cc* t) {
-        System.IntPtr ptr = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null)));
+        System.IntPtr ptr = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null));
         *(System.Int32*)t = (System.Int32)ptr.ToPointer();
         return t;
     }
@@ -729,7 +728,7 @@ internal unsafe partial class Module1
     }
     [System.Security.SecuritySafeCritical(), System.Diagnostics.DebuggerStepThrough()]
     internal static msclr.cd* og(msclr.cd* t) {
-        System.IntPtr ptr = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null)));
+        System.IntPtr ptr = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null));
         *(System.Int32*)t = (System.Int32)ptr.ToPointer();
         return t;
     }
@@ -751,7 +750,7 @@ internal unsafe partial class Module1
     }
     [System.Security.SecuritySafeCritical(), System.Diagnostics.DebuggerStepThrough()]
     internal static msclr.ce* ok(msclr.ce* t) {
-        System.IntPtr ptr = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null)));
+        System.IntPtr ptr = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null));
         *(System.Int32*)t = (System.Int32)ptr.ToPointer();
         return t;
     }
@@ -828,8 +827,7 @@ internal unsafe partial class Module1
     }
     [System.Security.SecuritySafeCritical()] internal static System.Guid pr(_GUID* guid)
     {
-        System.Guid result = new System.Guid((UInt32)(*(System.Int32*)guid), *(UInt16*)((Byte*)guid + 4), *(UInt16*)((Byte*)guid + 6), ((Byte*)guid)[8], ((Byte*)guid)[9], ((Byte*)guid)[10], ((Byte*)guid)[11], ((Byte*)guid)[12], ((Byte*)guid)[13], ((Byte*)guid)[14], ((Byte*)guid)[15]);
-        return result;
+        return new System.Guid((UInt32)(*(System.Int32*)guid), *(UInt16*)((Byte*)guid + 4), *(UInt16*)((Byte*)guid + 6), ((Byte*)guid)[8], ((Byte*)guid)[9], ((Byte*)guid)[10], ((Byte*)guid)[11], ((Byte*)guid)[12], ((Byte*)guid)[13], ((Byte*)guid)[14], ((Byte*)guid)[15]);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -841,7 +839,7 @@ internal unsafe partial class Module1
     [System.Security.SecuritySafeCritical()]
     internal static Int32 pu(void* cookie)
     {
-        System.GC.KeepAlive((System.Object)Int32.MaxValue);
+        System.GC.KeepAlive(Int32.MaxValue);
         return 0;
     }
     [System.Security.SecuritySafeCritical()]
