@@ -15,7 +15,7 @@ public unsafe class ProgressTests
         *(Int32*)slot = (Int32)GCHandle.ToIntPtr(GCHandle.Alloc(context));
         fixed (Char* text = "Slicing 40%")
         {
-            Module1.ot((DriverWrapper.ManagedOperationContext*)operation, text, 7u);
+            Module1.NotifyProgressChanged((DriverWrapper.ManagedOperationContext*)operation, text, 7u);
         }
         Module1.ov(slot);
         Assert.Equal("Slicing", received);

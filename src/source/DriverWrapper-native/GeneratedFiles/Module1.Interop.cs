@@ -761,7 +761,7 @@ internal unsafe partial class Module1
         }
         return t;
     }
-    internal static void ot(DriverWrapper.ManagedOperationContext* t,  Char* ip_buffer,  UInt32 i_size) {
+    internal static void NotifyProgressChanged(DriverWrapper.ManagedOperationContext* t,  Char* ip_buffer,  UInt32 i_size) {
         DriverWrapperContracts.OperationContext operationContextEvent = ou((msclr.ci*)((byte*)t + 4));
         System.String state = Marshal(ip_buffer, i_size);
         operationContextEvent.NotifyProgressChanged(state);
